@@ -1,17 +1,23 @@
-using GenericBL;
 using System;
 using System.Web;
 using System.Web.UI;
+using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
-using TradingBL;
 
 public partial class UserControls_MarketStatusUC : System.Web.UI.UserControl
 {
     /// <summary>
-    /// Empty, so every segment row keeps its markup style display:none.
+    /// Shows every segment row: removes the display:none that each row carries in the markup.
     /// </summary>
     protected void Page_Load(object sender, EventArgs e)
     {
-
+        foreach (Control control in Controls)
+        {
+            HtmlControl row = control as HtmlControl;
+            if (row != null)
+            {
+                row.Style.Remove("display");
+            }
+        }
     }
 }
